@@ -9,7 +9,7 @@ namespace UnityEngineProxy
 	{
 		public static void CanvasRenderer_CUSTOM_SetPopMaterial(object self, object material, int index)
 		{
-			InternalCalls.PInvokeCalls.CanvasRenderer_CUSTOM_SetPopMaterial((self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)((int)0)), (material != null ? ((UnityEngine.Object)material).m_CachedPtr : (System.IntPtr)((int)0)), index);
+			InternalCalls.PInvokeCalls.CanvasRenderer_CUSTOM_SetPopMaterial((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), (material != null ? ((UnityEngine.Object)material).m_CachedPtr : System.IntPtr.Zero), index);
 		}
 		
 		public static void EventProvider_CUSTOM_WriteCustomEvent(int paramValue, string text)
@@ -23,7 +23,7 @@ namespace UnityEngineProxy
 		
 		public static void Graphics_CUSTOM_Internal_SetRandomWriteTargetRT(int index, object uav)
 		{
-			InternalCalls.PInvokeCalls.Graphics_CUSTOM_Internal_SetRandomWriteTargetRT(index, (uav != null ? ((UnityEngine.Object)uav).m_CachedPtr : (System.IntPtr)((int)0)));
+			InternalCalls.PInvokeCalls.Graphics_CUSTOM_Internal_SetRandomWriteTargetRT(index, (uav != null ? ((UnityEngine.Object)uav).m_CachedPtr : System.IntPtr.Zero));
 		}
 		
 		public static void GL_CUSTOM_INTERNAL_CALL_MultiTexCoord(int unit, System.IntPtr v)
@@ -33,7 +33,7 @@ namespace UnityEngineProxy
 		
 		public static void GraphicsSettings_CUSTOM_SetCustomShader(int type, object shader)
 		{
-			InternalCalls.PInvokeCalls.GraphicsSettings_CUSTOM_SetCustomShader(type, (shader != null ? ((UnityEngine.Object)shader).m_CachedPtr : (System.IntPtr)((int)0)));
+			InternalCalls.PInvokeCalls.GraphicsSettings_CUSTOM_SetCustomShader(type, (shader != null ? ((UnityEngine.Object)shader).m_CachedPtr : System.IntPtr.Zero));
 		}
 		
 		public static void Shader_CUSTOM_INTERNAL_CALL_SetGlobalColor(int nameID, System.IntPtr color)
@@ -43,7 +43,7 @@ namespace UnityEngineProxy
 		
 		public static void Shader_CUSTOM_SetGlobalTexture(int nameID, object tex)
 		{
-			InternalCalls.PInvokeCalls.Shader_CUSTOM_SetGlobalTexture(nameID, (tex != null ? ((UnityEngine.Object)tex).m_CachedPtr : (System.IntPtr)((int)0)));
+			InternalCalls.PInvokeCalls.Shader_CUSTOM_SetGlobalTexture(nameID, (tex != null ? ((UnityEngine.Object)tex).m_CachedPtr : System.IntPtr.Zero));
 		}
 		
 		public static void Shader_CUSTOM_INTERNAL_CALL_SetGlobalMatrix(int nameID, System.IntPtr mat)
@@ -185,67 +185,67 @@ namespace UnityEngineProxy
 		
 		public static void Component_CUSTOM_GetComponentFastPath(object self, System.Type type, System.IntPtr oneFurtherThanResultValue)
 		{
-			InternalCalls.PInvokeCalls.Component_CUSTOM_GetComponentFastPath((self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)((int)0)), TypeInformation.GetTypeIdFromType(type), oneFurtherThanResultValue);
+			InternalCalls.PInvokeCalls.Component_CUSTOM_GetComponentFastPath((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), TypeInformation.GetTypeIdFromType(type), oneFurtherThanResultValue);
 		}
 		
 		public static void LineRenderer_CUSTOM_INTERNAL_CALL_SetPosition(object self, int index, System.IntPtr position)
 		{
-			InternalCalls.PInvokeCalls.LineRenderer_CUSTOM_INTERNAL_CALL_SetPosition((self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)((int)0)), index, position);
+			InternalCalls.PInvokeCalls.LineRenderer_CUSTOM_INTERNAL_CALL_SetPosition((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), index, position);
 		}
 		
 		public static void Transform_CUSTOM_INTERNAL_CALL_GetLocalEulerAngles(object self, int order, System.IntPtr paramValue)
 		{
-			InternalCalls.PInvokeCalls.Transform_CUSTOM_INTERNAL_CALL_GetLocalEulerAngles((self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)((int)0)), order, paramValue);
+			InternalCalls.PInvokeCalls.Transform_CUSTOM_INTERNAL_CALL_GetLocalEulerAngles((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), order, paramValue);
 		}
 		
 		public static void Material_CUSTOM_INTERNAL_CALL_SetColor(object self, int nameID, System.IntPtr color)
 		{
-			InternalCalls.PInvokeCalls.Material_CUSTOM_INTERNAL_CALL_SetColor((self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)((int)0)), nameID, color);
+			InternalCalls.PInvokeCalls.Material_CUSTOM_INTERNAL_CALL_SetColor((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), nameID, color);
 		}
 		
 		public static void Material_CUSTOM_INTERNAL_CALL_GetColor(object self, int nameID, System.IntPtr paramValue)
 		{
-			InternalCalls.PInvokeCalls.Material_CUSTOM_INTERNAL_CALL_GetColor((self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)((int)0)), nameID, paramValue);
+			InternalCalls.PInvokeCalls.Material_CUSTOM_INTERNAL_CALL_GetColor((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), nameID, paramValue);
 		}
 		
 		public static void Material_CUSTOM_SetTexture(object self, int nameID, object texture)
 		{
-			InternalCalls.PInvokeCalls.Material_CUSTOM_SetTexture((self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)((int)0)), nameID, (texture != null ? ((UnityEngine.Object)texture).m_CachedPtr : (System.IntPtr)((int)0)));
+			InternalCalls.PInvokeCalls.Material_CUSTOM_SetTexture((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), nameID, (texture != null ? ((UnityEngine.Object)texture).m_CachedPtr : System.IntPtr.Zero));
 		}
 		
 		public static void Material_CUSTOM_INTERNAL_CALL_SetMatrix(object self, int nameID, System.IntPtr matrix)
 		{
-			InternalCalls.PInvokeCalls.Material_CUSTOM_INTERNAL_CALL_SetMatrix((self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)((int)0)), nameID, matrix);
+			InternalCalls.PInvokeCalls.Material_CUSTOM_INTERNAL_CALL_SetMatrix((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), nameID, matrix);
 		}
 		
 		public static void Material_CUSTOM_INTERNAL_CALL_GetMatrix(object self, int nameID, System.IntPtr paramValue)
 		{
-			InternalCalls.PInvokeCalls.Material_CUSTOM_INTERNAL_CALL_GetMatrix((self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)((int)0)), nameID, paramValue);
+			InternalCalls.PInvokeCalls.Material_CUSTOM_INTERNAL_CALL_GetMatrix((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), nameID, paramValue);
 		}
 		
 		public static void Camera_CUSTOM_INTERNAL_CALL_GetStereoViewMatrix(object self, int eye, System.IntPtr paramValue)
 		{
-			InternalCalls.PInvokeCalls.Camera_CUSTOM_INTERNAL_CALL_GetStereoViewMatrix((self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)((int)0)), eye, paramValue);
+			InternalCalls.PInvokeCalls.Camera_CUSTOM_INTERNAL_CALL_GetStereoViewMatrix((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), eye, paramValue);
 		}
 		
 		public static void Camera_CUSTOM_INTERNAL_CALL_SetStereoViewMatrix(object self, int eye, System.IntPtr matrix)
 		{
-			InternalCalls.PInvokeCalls.Camera_CUSTOM_INTERNAL_CALL_SetStereoViewMatrix((self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)((int)0)), eye, matrix);
+			InternalCalls.PInvokeCalls.Camera_CUSTOM_INTERNAL_CALL_SetStereoViewMatrix((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), eye, matrix);
 		}
 		
 		public static void Camera_CUSTOM_INTERNAL_CALL_GetStereoProjectionMatrix(object self, int eye, System.IntPtr paramValue)
 		{
-			InternalCalls.PInvokeCalls.Camera_CUSTOM_INTERNAL_CALL_GetStereoProjectionMatrix((self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)((int)0)), eye, paramValue);
+			InternalCalls.PInvokeCalls.Camera_CUSTOM_INTERNAL_CALL_GetStereoProjectionMatrix((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), eye, paramValue);
 		}
 		
 		public static void Camera_CUSTOM_INTERNAL_CALL_SetStereoProjectionMatrix(object self, int eye, System.IntPtr matrix)
 		{
-			InternalCalls.PInvokeCalls.Camera_CUSTOM_INTERNAL_CALL_SetStereoProjectionMatrix((self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)((int)0)), eye, matrix);
+			InternalCalls.PInvokeCalls.Camera_CUSTOM_INTERNAL_CALL_SetStereoProjectionMatrix((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), eye, matrix);
 		}
 		
 		public static void GameObject_CUSTOM_GetComponentFastPath(object self, System.Type type, System.IntPtr oneFurtherThanResultValue)
 		{
-			InternalCalls.PInvokeCalls.GameObject_CUSTOM_GetComponentFastPath((self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)((int)0)), TypeInformation.GetTypeIdFromType(type), oneFurtherThanResultValue);
+			InternalCalls.PInvokeCalls.GameObject_CUSTOM_GetComponentFastPath((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), TypeInformation.GetTypeIdFromType(type), oneFurtherThanResultValue);
 		}
 		
 		public static void AndroidJNI_CUSTOM_INTERNAL_CALL_GetObjectArrayElement(System.IntPtr array, int index, System.IntPtr paramValue)
@@ -270,165 +270,165 @@ namespace UnityEngineProxy
 		
 		public static void ParticleSystem_CollisionModule_CUSTOM_SetPlane(object system, int index, object transform)
 		{
-			InternalCalls.PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_SetPlane((system != null ? ((UnityEngine.Object)system).m_CachedPtr : (System.IntPtr)((int)0)), index, (transform != null ? ((UnityEngine.Object)transform).m_CachedPtr : (System.IntPtr)((int)0)));
+			InternalCalls.PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_SetPlane((system != null ? ((UnityEngine.Object)system).m_CachedPtr : System.IntPtr.Zero), index, (transform != null ? ((UnityEngine.Object)transform).m_CachedPtr : System.IntPtr.Zero));
 		}
 		
 		public static void ParticleSystem_TriggerModule_CUSTOM_SetCollider(object system, int index, object collider)
 		{
-			InternalCalls.PInvokeCalls.ParticleSystem_TriggerModule_CUSTOM_SetCollider((system != null ? ((UnityEngine.Object)system).m_CachedPtr : (System.IntPtr)((int)0)), index, (collider != null ? ((UnityEngine.Object)collider).m_CachedPtr : (System.IntPtr)((int)0)));
+			InternalCalls.PInvokeCalls.ParticleSystem_TriggerModule_CUSTOM_SetCollider((system != null ? ((UnityEngine.Object)system).m_CachedPtr : System.IntPtr.Zero), index, (collider != null ? ((UnityEngine.Object)collider).m_CachedPtr : System.IntPtr.Zero));
 		}
 		
 		public static void ParticleSystem_SubEmittersModule_CUSTOM_SetBirth(object system, int index, object paramValue)
 		{
-			InternalCalls.PInvokeCalls.ParticleSystem_SubEmittersModule_CUSTOM_SetBirth((system != null ? ((UnityEngine.Object)system).m_CachedPtr : (System.IntPtr)((int)0)), index, (paramValue != null ? ((UnityEngine.Object)paramValue).m_CachedPtr : (System.IntPtr)((int)0)));
+			InternalCalls.PInvokeCalls.ParticleSystem_SubEmittersModule_CUSTOM_SetBirth((system != null ? ((UnityEngine.Object)system).m_CachedPtr : System.IntPtr.Zero), index, (paramValue != null ? ((UnityEngine.Object)paramValue).m_CachedPtr : System.IntPtr.Zero));
 		}
 		
 		public static void ParticleSystem_SubEmittersModule_CUSTOM_SetCollision(object system, int index, object paramValue)
 		{
-			InternalCalls.PInvokeCalls.ParticleSystem_SubEmittersModule_CUSTOM_SetCollision((system != null ? ((UnityEngine.Object)system).m_CachedPtr : (System.IntPtr)((int)0)), index, (paramValue != null ? ((UnityEngine.Object)paramValue).m_CachedPtr : (System.IntPtr)((int)0)));
+			InternalCalls.PInvokeCalls.ParticleSystem_SubEmittersModule_CUSTOM_SetCollision((system != null ? ((UnityEngine.Object)system).m_CachedPtr : System.IntPtr.Zero), index, (paramValue != null ? ((UnityEngine.Object)paramValue).m_CachedPtr : System.IntPtr.Zero));
 		}
 		
 		public static void ParticleSystem_SubEmittersModule_CUSTOM_SetDeath(object system, int index, object paramValue)
 		{
-			InternalCalls.PInvokeCalls.ParticleSystem_SubEmittersModule_CUSTOM_SetDeath((system != null ? ((UnityEngine.Object)system).m_CachedPtr : (System.IntPtr)((int)0)), index, (paramValue != null ? ((UnityEngine.Object)paramValue).m_CachedPtr : (System.IntPtr)((int)0)));
+			InternalCalls.PInvokeCalls.ParticleSystem_SubEmittersModule_CUSTOM_SetDeath((system != null ? ((UnityEngine.Object)system).m_CachedPtr : System.IntPtr.Zero), index, (paramValue != null ? ((UnityEngine.Object)paramValue).m_CachedPtr : System.IntPtr.Zero));
 		}
 		
 		public static void Animator_CUSTOM_INTERNAL_CALL_GetIKPositionInternal(object self, int goal, System.IntPtr paramValue)
 		{
-			InternalCalls.PInvokeCalls.Animator_CUSTOM_INTERNAL_CALL_GetIKPositionInternal((self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)((int)0)), goal, paramValue);
+			InternalCalls.PInvokeCalls.Animator_CUSTOM_INTERNAL_CALL_GetIKPositionInternal((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), goal, paramValue);
 		}
 		
 		public static void Animator_CUSTOM_INTERNAL_CALL_SetIKPositionInternal(object self, int goal, System.IntPtr goalPosition)
 		{
-			InternalCalls.PInvokeCalls.Animator_CUSTOM_INTERNAL_CALL_SetIKPositionInternal((self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)((int)0)), goal, goalPosition);
+			InternalCalls.PInvokeCalls.Animator_CUSTOM_INTERNAL_CALL_SetIKPositionInternal((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), goal, goalPosition);
 		}
 		
 		public static void Animator_CUSTOM_INTERNAL_CALL_GetIKRotationInternal(object self, int goal, System.IntPtr paramValue)
 		{
-			InternalCalls.PInvokeCalls.Animator_CUSTOM_INTERNAL_CALL_GetIKRotationInternal((self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)((int)0)), goal, paramValue);
+			InternalCalls.PInvokeCalls.Animator_CUSTOM_INTERNAL_CALL_GetIKRotationInternal((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), goal, paramValue);
 		}
 		
 		public static void Animator_CUSTOM_INTERNAL_CALL_SetIKRotationInternal(object self, int goal, System.IntPtr goalRotation)
 		{
-			InternalCalls.PInvokeCalls.Animator_CUSTOM_INTERNAL_CALL_SetIKRotationInternal((self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)((int)0)), goal, goalRotation);
+			InternalCalls.PInvokeCalls.Animator_CUSTOM_INTERNAL_CALL_SetIKRotationInternal((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), goal, goalRotation);
 		}
 		
 		public static void Animator_CUSTOM_INTERNAL_CALL_GetIKHintPositionInternal(object self, int hint, System.IntPtr paramValue)
 		{
-			InternalCalls.PInvokeCalls.Animator_CUSTOM_INTERNAL_CALL_GetIKHintPositionInternal((self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)((int)0)), hint, paramValue);
+			InternalCalls.PInvokeCalls.Animator_CUSTOM_INTERNAL_CALL_GetIKHintPositionInternal((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), hint, paramValue);
 		}
 		
 		public static void Animator_CUSTOM_INTERNAL_CALL_SetIKHintPositionInternal(object self, int hint, System.IntPtr hintPosition)
 		{
-			InternalCalls.PInvokeCalls.Animator_CUSTOM_INTERNAL_CALL_SetIKHintPositionInternal((self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)((int)0)), hint, hintPosition);
+			InternalCalls.PInvokeCalls.Animator_CUSTOM_INTERNAL_CALL_SetIKHintPositionInternal((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), hint, hintPosition);
 		}
 		
 		public static void Animator_CUSTOM_INTERNAL_CALL_SetBoneLocalRotationInternal(object self, int humanBoneId, System.IntPtr rotation)
 		{
-			InternalCalls.PInvokeCalls.Animator_CUSTOM_INTERNAL_CALL_SetBoneLocalRotationInternal((self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)((int)0)), humanBoneId, rotation);
+			InternalCalls.PInvokeCalls.Animator_CUSTOM_INTERNAL_CALL_SetBoneLocalRotationInternal((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), humanBoneId, rotation);
 		}
 		
 		public static void Avatar_CUSTOM_INTERNAL_CALL_GetPreRotation(object self, int humanId, System.IntPtr paramValue)
 		{
-			InternalCalls.PInvokeCalls.Avatar_CUSTOM_INTERNAL_CALL_GetPreRotation((self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)((int)0)), humanId, paramValue);
+			InternalCalls.PInvokeCalls.Avatar_CUSTOM_INTERNAL_CALL_GetPreRotation((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), humanId, paramValue);
 		}
 		
 		public static void Avatar_CUSTOM_INTERNAL_CALL_GetPostRotation(object self, int humanId, System.IntPtr paramValue)
 		{
-			InternalCalls.PInvokeCalls.Avatar_CUSTOM_INTERNAL_CALL_GetPostRotation((self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)((int)0)), humanId, paramValue);
+			InternalCalls.PInvokeCalls.Avatar_CUSTOM_INTERNAL_CALL_GetPostRotation((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), humanId, paramValue);
 		}
 		
 		public static void Avatar_CUSTOM_INTERNAL_CALL_GetLimitSign(object self, int humanId, System.IntPtr paramValue)
 		{
-			InternalCalls.PInvokeCalls.Avatar_CUSTOM_INTERNAL_CALL_GetLimitSign((self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)((int)0)), humanId, paramValue);
+			InternalCalls.PInvokeCalls.Avatar_CUSTOM_INTERNAL_CALL_GetLimitSign((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), humanId, paramValue);
 		}
 		
 		public static void TerrainData_CUSTOM_INTERNAL_CALL_GetTreeInstance(object self, int index, System.IntPtr paramValue)
 		{
-			InternalCalls.PInvokeCalls.TerrainData_CUSTOM_INTERNAL_CALL_GetTreeInstance((self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)((int)0)), index, paramValue);
+			InternalCalls.PInvokeCalls.TerrainData_CUSTOM_INTERNAL_CALL_GetTreeInstance((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), index, paramValue);
 		}
 		
 		public static void TerrainData_CUSTOM_INTERNAL_CALL_SetTreeInstance(object self, int index, System.IntPtr instance)
 		{
-			InternalCalls.PInvokeCalls.TerrainData_CUSTOM_INTERNAL_CALL_SetTreeInstance((self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)((int)0)), index, instance);
+			InternalCalls.PInvokeCalls.TerrainData_CUSTOM_INTERNAL_CALL_SetTreeInstance((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), index, instance);
 		}
 		
 		public static void Component_CUSTOM_GetComponentsForListInternal(object self, System.Type searchType, object resultList)
 		{
 			long retainGcHandle_resultList = GCHandledObjects.ObjectToGCHandleRetain(resultList);
-			InternalCalls.PInvokeCalls.Component_CUSTOM_GetComponentsForListInternal((self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)((int)0)), TypeInformation.GetTypeIdFromType(searchType), retainGcHandle_resultList);
+			InternalCalls.PInvokeCalls.Component_CUSTOM_GetComponentsForListInternal((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), TypeInformation.GetTypeIdFromType(searchType), retainGcHandle_resultList);
 			GCHandledObjects.FreeRetainedGCHandledObject(retainGcHandle_resultList);
 		}
 		
 		public static void Material_CUSTOM_SetFloatArray(object self, int nameID, object values)
 		{
-			InternalCalls.PInvokeCalls.Material_CUSTOM_SetFloatArray((self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)((int)0)), nameID, GCHandledObjects.ArrayToGCHandle(values));
+			InternalCalls.PInvokeCalls.Material_CUSTOM_SetFloatArray((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), nameID, GCHandledObjects.ArrayToGCHandle(values));
 		}
 		
 		public static void Material_CUSTOM_SetVectorArray(object self, int nameID, object values)
 		{
-			InternalCalls.PInvokeCalls.Material_CUSTOM_SetVectorArray((self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)((int)0)), nameID, GCHandledObjects.ArrayToGCHandle(values));
+			InternalCalls.PInvokeCalls.Material_CUSTOM_SetVectorArray((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), nameID, GCHandledObjects.ArrayToGCHandle(values));
 		}
 		
 		public static void Material_CUSTOM_SetColorArray(object self, int nameID, object values)
 		{
-			InternalCalls.PInvokeCalls.Material_CUSTOM_SetColorArray((self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)((int)0)), nameID, GCHandledObjects.ArrayToGCHandle(values));
+			InternalCalls.PInvokeCalls.Material_CUSTOM_SetColorArray((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), nameID, GCHandledObjects.ArrayToGCHandle(values));
 		}
 		
 		public static void Material_CUSTOM_SetMatrixArray(object self, int nameID, object values)
 		{
-			InternalCalls.PInvokeCalls.Material_CUSTOM_SetMatrixArray((self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)((int)0)), nameID, GCHandledObjects.ArrayToGCHandle(values));
+			InternalCalls.PInvokeCalls.Material_CUSTOM_SetMatrixArray((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), nameID, GCHandledObjects.ArrayToGCHandle(values));
 		}
 		
 		public static void Material_CUSTOM_SetBufferImpl(object self, int nameID, object paramValue)
 		{
 			long retainGcHandle_paramValue = GCHandledObjects.ObjectToGCHandleRetain(paramValue);
-			InternalCalls.PInvokeCalls.Material_CUSTOM_SetBufferImpl((self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)((int)0)), nameID, retainGcHandle_paramValue);
+			InternalCalls.PInvokeCalls.Material_CUSTOM_SetBufferImpl((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), nameID, retainGcHandle_paramValue);
 			GCHandledObjects.FreeRetainedGCHandledObject(retainGcHandle_paramValue);
 		}
 		
 		public static void ShaderVariantCollection_ShaderVariant_CUSTOM_Internal_CheckVariant(object shader, int passType, object keywords)
 		{
-			InternalCalls.PInvokeCalls.ShaderVariantCollection_ShaderVariant_CUSTOM_Internal_CheckVariant((shader != null ? ((UnityEngine.Object)shader).m_CachedPtr : (System.IntPtr)((int)0)), passType, GCHandledObjects.ArrayToGCHandle(keywords));
+			InternalCalls.PInvokeCalls.ShaderVariantCollection_ShaderVariant_CUSTOM_Internal_CheckVariant((shader != null ? ((UnityEngine.Object)shader).m_CachedPtr : System.IntPtr.Zero), passType, GCHandledObjects.ArrayToGCHandle(keywords));
 		}
 		
 		public static void Camera_CUSTOM_AddCommandBuffer(object self, int evt, object buffer)
 		{
 			long retainGcHandle_buffer = GCHandledObjects.ObjectToGCHandleRetain(buffer);
-			InternalCalls.PInvokeCalls.Camera_CUSTOM_AddCommandBuffer((self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)((int)0)), evt, retainGcHandle_buffer);
+			InternalCalls.PInvokeCalls.Camera_CUSTOM_AddCommandBuffer((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), evt, retainGcHandle_buffer);
 			GCHandledObjects.FreeRetainedGCHandledObject(retainGcHandle_buffer);
 		}
 		
 		public static void Camera_CUSTOM_RemoveCommandBuffer(object self, int evt, object buffer)
 		{
 			long retainGcHandle_buffer = GCHandledObjects.ObjectToGCHandleRetain(buffer);
-			InternalCalls.PInvokeCalls.Camera_CUSTOM_RemoveCommandBuffer((self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)((int)0)), evt, retainGcHandle_buffer);
+			InternalCalls.PInvokeCalls.Camera_CUSTOM_RemoveCommandBuffer((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), evt, retainGcHandle_buffer);
 			GCHandledObjects.FreeRetainedGCHandledObject(retainGcHandle_buffer);
 		}
 		
 		public static void Light_CUSTOM_AddCommandBuffer(object self, int evt, object buffer)
 		{
 			long retainGcHandle_buffer = GCHandledObjects.ObjectToGCHandleRetain(buffer);
-			InternalCalls.PInvokeCalls.Light_CUSTOM_AddCommandBuffer((self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)((int)0)), evt, retainGcHandle_buffer);
+			InternalCalls.PInvokeCalls.Light_CUSTOM_AddCommandBuffer((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), evt, retainGcHandle_buffer);
 			GCHandledObjects.FreeRetainedGCHandledObject(retainGcHandle_buffer);
 		}
 		
 		public static void Light_CUSTOM_RemoveCommandBuffer(object self, int evt, object buffer)
 		{
 			long retainGcHandle_buffer = GCHandledObjects.ObjectToGCHandleRetain(buffer);
-			InternalCalls.PInvokeCalls.Light_CUSTOM_RemoveCommandBuffer((self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)((int)0)), evt, retainGcHandle_buffer);
+			InternalCalls.PInvokeCalls.Light_CUSTOM_RemoveCommandBuffer((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), evt, retainGcHandle_buffer);
 			GCHandledObjects.FreeRetainedGCHandledObject(retainGcHandle_buffer);
 		}
 		
 		public static void PolygonCollider2D_CUSTOM_SetPath(object self, int index, object points)
 		{
-			InternalCalls.PInvokeCalls.PolygonCollider2D_CUSTOM_SetPath((self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)((int)0)), index, GCHandledObjects.ArrayToGCHandle(points));
+			InternalCalls.PInvokeCalls.PolygonCollider2D_CUSTOM_SetPath((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), index, GCHandledObjects.ArrayToGCHandle(points));
 		}
 		
 		public static void AudioSource_CUSTOM_SetCustomCurve(object self, int type, object curve)
 		{
 			long retainGcHandle_curve = GCHandledObjects.ObjectToGCHandleRetain(curve);
-			InternalCalls.PInvokeCalls.AudioSource_CUSTOM_SetCustomCurve((self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)((int)0)), type, retainGcHandle_curve);
+			InternalCalls.PInvokeCalls.AudioSource_CUSTOM_SetCustomCurve((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), type, retainGcHandle_curve);
 			GCHandledObjects.FreeRetainedGCHandledObject(retainGcHandle_curve);
 		}
 		
@@ -439,7 +439,7 @@ namespace UnityEngineProxy
 				fixed (char* ptr_methodName = methodName)
 				{
 					long retainGcHandle_paramValue = GCHandledObjects.ObjectToGCHandleRetain(paramValue);
-					InternalCalls.PInvokeCalls.Component_CUSTOM_SendMessageUpwards((self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)((int)0)), (System.IntPtr)ptr_methodName, retainGcHandle_paramValue, options);
+					InternalCalls.PInvokeCalls.Component_CUSTOM_SendMessageUpwards((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), (System.IntPtr)ptr_methodName, retainGcHandle_paramValue, options);
 					GCHandledObjects.FreeRetainedGCHandledObject(retainGcHandle_paramValue);
 				}
 			}
@@ -452,7 +452,7 @@ namespace UnityEngineProxy
 				fixed (char* ptr_methodName = methodName)
 				{
 					long retainGcHandle_paramValue = GCHandledObjects.ObjectToGCHandleRetain(paramValue);
-					InternalCalls.PInvokeCalls.Component_CUSTOM_SendMessage((self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)((int)0)), (System.IntPtr)ptr_methodName, retainGcHandle_paramValue, options);
+					InternalCalls.PInvokeCalls.Component_CUSTOM_SendMessage((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), (System.IntPtr)ptr_methodName, retainGcHandle_paramValue, options);
 					GCHandledObjects.FreeRetainedGCHandledObject(retainGcHandle_paramValue);
 				}
 			}
@@ -465,7 +465,7 @@ namespace UnityEngineProxy
 				fixed (char* ptr_methodName = methodName)
 				{
 					long retainGcHandle_parameter = GCHandledObjects.ObjectToGCHandleRetain(parameter);
-					InternalCalls.PInvokeCalls.Component_CUSTOM_BroadcastMessage((self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)((int)0)), (System.IntPtr)ptr_methodName, retainGcHandle_parameter, options);
+					InternalCalls.PInvokeCalls.Component_CUSTOM_BroadcastMessage((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), (System.IntPtr)ptr_methodName, retainGcHandle_parameter, options);
 					GCHandledObjects.FreeRetainedGCHandledObject(retainGcHandle_parameter);
 				}
 			}
@@ -478,7 +478,7 @@ namespace UnityEngineProxy
 				fixed (char* ptr_methodName = methodName)
 				{
 					long retainGcHandle_paramValue = GCHandledObjects.ObjectToGCHandleRetain(paramValue);
-					InternalCalls.PInvokeCalls.GameObject_CUSTOM_SendMessageUpwards((self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)((int)0)), (System.IntPtr)ptr_methodName, retainGcHandle_paramValue, options);
+					InternalCalls.PInvokeCalls.GameObject_CUSTOM_SendMessageUpwards((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), (System.IntPtr)ptr_methodName, retainGcHandle_paramValue, options);
 					GCHandledObjects.FreeRetainedGCHandledObject(retainGcHandle_paramValue);
 				}
 			}
@@ -491,7 +491,7 @@ namespace UnityEngineProxy
 				fixed (char* ptr_methodName = methodName)
 				{
 					long retainGcHandle_paramValue = GCHandledObjects.ObjectToGCHandleRetain(paramValue);
-					InternalCalls.PInvokeCalls.GameObject_CUSTOM_SendMessage((self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)((int)0)), (System.IntPtr)ptr_methodName, retainGcHandle_paramValue, options);
+					InternalCalls.PInvokeCalls.GameObject_CUSTOM_SendMessage((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), (System.IntPtr)ptr_methodName, retainGcHandle_paramValue, options);
 					GCHandledObjects.FreeRetainedGCHandledObject(retainGcHandle_paramValue);
 				}
 			}
@@ -504,7 +504,7 @@ namespace UnityEngineProxy
 				fixed (char* ptr_methodName = methodName)
 				{
 					long retainGcHandle_parameter = GCHandledObjects.ObjectToGCHandleRetain(parameter);
-					InternalCalls.PInvokeCalls.GameObject_CUSTOM_BroadcastMessage((self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)((int)0)), (System.IntPtr)ptr_methodName, retainGcHandle_parameter, options);
+					InternalCalls.PInvokeCalls.GameObject_CUSTOM_BroadcastMessage((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), (System.IntPtr)ptr_methodName, retainGcHandle_parameter, options);
 					GCHandledObjects.FreeRetainedGCHandledObject(retainGcHandle_parameter);
 				}
 			}
