@@ -512,38 +512,32 @@ namespace UnityEngineProxy
 		
 		public static float RenderSettings_Get_Custom_PropFogDensity()
 		{
-			float retVal = InternalCalls.PInvokeCalls.RenderSettings_Get_Custom_PropFogDensity();
-			return retVal;
+			return InternalCalls.PInvokeCalls.RenderSettings_Get_Custom_PropFogDensity();
 		}
 		
 		public static float RenderSettings_Get_Custom_PropFogStartDistance()
 		{
-			float retVal = InternalCalls.PInvokeCalls.RenderSettings_Get_Custom_PropFogStartDistance();
-			return retVal;
+			return InternalCalls.PInvokeCalls.RenderSettings_Get_Custom_PropFogStartDistance();
 		}
 		
 		public static float RenderSettings_Get_Custom_PropFogEndDistance()
 		{
-			float retVal = InternalCalls.PInvokeCalls.RenderSettings_Get_Custom_PropFogEndDistance();
-			return retVal;
+			return InternalCalls.PInvokeCalls.RenderSettings_Get_Custom_PropFogEndDistance();
 		}
 		
 		public static float RenderSettings_Get_Custom_PropAmbientIntensity()
 		{
-			float retVal = InternalCalls.PInvokeCalls.RenderSettings_Get_Custom_PropAmbientIntensity();
-			return retVal;
+			return InternalCalls.PInvokeCalls.RenderSettings_Get_Custom_PropAmbientIntensity();
 		}
 		
 		public static float RenderSettings_Get_Custom_PropReflectionIntensity()
 		{
-			float retVal = InternalCalls.PInvokeCalls.RenderSettings_Get_Custom_PropReflectionIntensity();
-			return retVal;
+			return InternalCalls.PInvokeCalls.RenderSettings_Get_Custom_PropReflectionIntensity();
 		}
 		
 		public static float RenderSettings_Get_Custom_PropHaloStrength()
 		{
-			float retVal = InternalCalls.PInvokeCalls.RenderSettings_Get_Custom_PropHaloStrength();
-			return retVal;
+			return InternalCalls.PInvokeCalls.RenderSettings_Get_Custom_PropHaloStrength();
 		}
 	}
 }
